@@ -78,6 +78,25 @@ namespace AxRXCLIENTVIEWLib
         }
     }
 
+    /// <summary>
+    /// Event args for the RxClientView FileActivateEvent
+    /// </summary>
+    public class _DRxClientViewEvents_FileActivateEvent
+    {
+        /// <summary>
+        /// file name
+        /// </summary>
+        public string fileName;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public _DRxClientViewEvents_FileActivateEvent(string fileName)
+        {
+            this.fileName = fileName;
+        }
+    }
+
 
     /// <summary>
     /// Event args for the RxClientView PickElementEvent
